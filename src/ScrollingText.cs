@@ -70,6 +70,9 @@ namespace FruitMachinePro
 
         protected override void OnClick(System.EventArgs e)
         {
+            // A click pauses or resumes the scroll.
+            StartStop(this, e);
+            base.OnClick(e);
         }
 
         protected override void OnPaint(PaintEventArgs pe)

@@ -15,18 +15,16 @@ namespace FruitMachinePro
         public static double AmbientVolume
         {
             get { return Settings.DATStructure.AmbientVolume; }
-            // The setter never reads the assigned value. It copies the stored Settings volume to
-            // the engine, so update the setting first.
-            set { AmbientEngine.SoundVolume = (float)Settings.DATStructure.AmbientVolume; }
+            // The setter stores the value in the settings and gives it to the engine.
+            set { Settings.DATStructure.AmbientVolume = value; AmbientEngine.SoundVolume = (float)value; }
         }
 
         // Assign a volume to the other sound engine based on the settings file
         public static double AlertVolume
         {
             get { return Settings.DATStructure.AlertVolume; }
-            // Same as AmbientVolume: the engine takes the stored AlertVolume, not the assigned
-            // value.
-            set { AlertEngine.SoundVolume = (float)Settings.DATStructure.AlertVolume; }
+            // Same as AmbientVolume, for the alert engine.
+            set { Settings.DATStructure.AlertVolume = value; AlertEngine.SoundVolume = (float)value; }
         }
 
         /// <summary>
