@@ -51,17 +51,21 @@ namespace FruitMachinePro
                 lblReels[Reel, 1].BackColor = Color.Gold;
 
                 int Index = Reel;
-                btnNudgeUps[Reel] = AddReelButton("Nudge Up", new Rectangle(pnlReels.Left + Reel * CellWidth, pnlReels.Bottom + 6, CellWidth, 26), delegate { Nudge(Index, 1); });
-                btnHolds[Reel] = AddReelButton("Hold", new Rectangle(pnlReels.Left + Reel * CellWidth, pnlReels.Bottom + 34, CellWidth, 26), delegate { Hold(Index); });
-                btnNudgeDowns[Reel] = AddReelButton("Nudge Down", new Rectangle(pnlReels.Left + Reel * CellWidth, pnlReels.Bottom + 62, CellWidth, 26), delegate { Nudge(Index, -1); });
+                btnNudgeUps[Reel] = AddReelButton("Nudge Up", Reel, 0, delegate { Nudge(Index, 1); });
+                btnHolds[Reel] = AddReelButton("Hold", Reel, 1, delegate { Hold(Index); });
+                btnNudgeDowns[Reel] = AddReelButton("Nudge Down", Reel, 2, delegate { Nudge(Index, -1); });
             }
         }
 
-        private Button AddReelButton(string Caption, Rectangle Area, EventHandler Click)
+        /// <summary>
+        /// Adds a button in the given row of the buttons under a reel.
+        /// </summary>
+        private Button AddReelButton(string Caption, int Reel, int Row, EventHandler Click)
         {
+            int CellWidth = pnlReels.Width / 3;
             Button ReelButton = new Button();
             ReelButton.Text = Caption;
-            ReelButton.Bounds = Area;
+            ReelButton.Bounds = new Rectangle(pnlReels.Left + Reel * CellWidth, pnlReels.Bottom + 6 + Row * 28, CellWidth, 26);
             ReelButton.Click += Click;
             Controls.Add(ReelButton);
             return ReelButton;
