@@ -75,6 +75,13 @@ namespace FruitMachinePro
             base.OnClick(e);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            // The enabled timer would go on ticking and keep the control alive.
+            if (disposing) m_Timer.Dispose();
+            base.Dispose(disposing);
+        }
+
         protected override void OnPaint(PaintEventArgs pe)
         {
 

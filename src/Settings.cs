@@ -158,10 +158,13 @@ namespace FruitMachinePro
 
 		/// <summary>
 		/// Loads the file into DATStructure. If the file does not exist, the current values stay as
-		/// they are and the score table is not rebuilt.
+		/// they are and the score table is not rebuilt. Returns false when the file cannot be read
+		/// to its end; every field then gets back its value from before the read.
 		/// </summary>
-		public static void ReadBinary()
+		public static bool ReadBinary()
 		{
+			System.Reflection.FieldInfo[] Fields = typeof(DATStructure).GetFields();
+			object[] OldValues = Array.ConvertAll(Fields, Field => Field.GetValue(null));
 			try
 			{
 				if (File.Exists(fileName))
@@ -239,10 +242,13 @@ namespace FruitMachinePro
 			catch (IOException)
 			{
 				// EndOfStreamException is an IOException, so a short file also lands here. Fields
-				// read before the end keep their new values, and the score table is not rebuilt.
+				// read before the end get back their old values, and the score table is not rebuilt.
 				// Other exception types reach the caller.
 				Console.WriteLine("The file appears to be open by a different process. Cheater!");
+				for (int i = 0; i < Fields.Length; i++) Fields[i].SetValue(null, OldValues[i]);
+				return false;
 			}
+			return true;
 		}
 
 		/// <summary>

@@ -73,7 +73,7 @@ namespace FruitMachinePro
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            Settings.ReadBinary();
+            if (!Settings.ReadBinary()) MessageBox.Show("The saved game could not be read, so a new game starts in its place.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             Settings.JackpotStateChanged += Settings_JackpotStateChanged;
             ShowGame();
             clsSoundController.PlayAmbient();
