@@ -105,47 +105,7 @@ namespace FruitMachinePro
 		public static ushort[] _intTempStats = new ushort[23];
 		public static System.Globalization.CultureInfo Culture = new System.Globalization.CultureInfo("en-GB");
 		
-		static EventHandler JackpotStateEventHandler;
-
-		/// <summary>
-		/// These accessors add and remove handlers without a lock, so concurrent subscribers do not
-		/// overwrite each other's changes.
-		/// </summary>
-		public static event EventHandler JackpotStateChanged
-		{
-			add
-			{
-				EventHandler handler = JackpotStateEventHandler;
-				EventHandler handler2;
-
-				// Retry until no other thread has swapped the delegate between the read and the
-				// exchange. CompareExchange returns the value it found, which equals handler2 only
-				// when the swap succeeded.
-				do
-				{
-					handler2 = handler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref JackpotStateEventHandler, value2, handler2);
-				}
-				while ((object)handler != (object)handler2);
-			}
-
-			remove
-			{
-				EventHandler handler = JackpotStateEventHandler;
-				EventHandler handler2;
-				
-				do
-				{
-					handler2 = handler;
-					// Removing a handler that is not subscribed leaves the list unchanged.
-					// Removing the last one stores null.
-					EventHandler value2 = (EventHandler)Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref JackpotStateEventHandler, value2, handler2);
-				}
-				while ((object)handler != (object)handler2);
-			}
-		}
+		public static event EventHandler JackpotStateChanged;
 
 		/// <summary>
 		/// The class is static and has no instance, so the event fires with a fresh object as its
@@ -153,7 +113,7 @@ namespace FruitMachinePro
 		/// </summary>
 		public static void RaiseJackpotStateChangeEvent()
 		{
-			if (JackpotStateEventHandler != null) JackpotStateEventHandler(new object(), new EventArgs());
+			if (JackpotStateChanged != null) JackpotStateChanged(new object(), new EventArgs());
 		}
 
 		/// <summary>
