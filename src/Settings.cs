@@ -19,10 +19,10 @@ namespace FruitMachinePro
 			public static string Name = "New Player";
 			public static ushort Credits = 100;
 			/// <summary>
-			/// A scale of 2 makes this 0.00, so ToString shows two decimal places. The amounts
-			/// below work the same way: 1702 with scale 2 is 17.02.
+			/// The literal keeps its two decimal places, so ToString shows 0.00. The amounts
+			/// below keep theirs the same way.
 			/// </summary>
-			public static decimal Winnings = new decimal(0, 0, 0, false, 2);
+			public static decimal Winnings = 0.00m;
 			public static ushort LeftReelPosition = 0;
 			public static ushort MiddleReelPosition = 0;
 			public static ushort RightReelPosition = 0;
@@ -75,16 +75,16 @@ namespace FruitMachinePro
 			/// <summary>
 			/// The default high-score amounts run from 17.02 down to 8.58.
 			/// </summary>
-			public static decimal Amount1 = new decimal(1702, 0, 0, false, 2);
-			public static decimal Amount2 = new decimal(1689, 0, 0, false, 2);
-			public static decimal Amount3 = new decimal(1625, 0, 0, false, 2);
-			public static decimal Amount4 = new decimal(1542, 0, 0, false, 2);
-			public static decimal Amount5 = new decimal(1406, 0, 0, false, 2);
-			public static decimal Amount6 = new decimal(1306, 0, 0, false, 2);
-			public static decimal Amount7 = new decimal(1292, 0, 0, false, 2);
-			public static decimal Amount8 = new decimal(1286, 0, 0, false, 2);
-			public static decimal Amount9 = new decimal(1040, 0, 0, false, 2);
-			public static decimal Amount10 = new decimal(858, 0, 0, false, 2);
+			public static decimal Amount1 = 17.02m;
+			public static decimal Amount2 = 16.89m;
+			public static decimal Amount3 = 16.25m;
+			public static decimal Amount4 = 15.42m;
+			public static decimal Amount5 = 14.06m;
+			public static decimal Amount6 = 13.06m;
+			public static decimal Amount7 = 12.92m;
+			public static decimal Amount8 = 12.86m;
+			public static decimal Amount9 = 10.40m;
+			public static decimal Amount10 = 8.58m;
 		}
 
 		/// <summary>
@@ -373,7 +373,7 @@ namespace FruitMachinePro
 		{
 			Settings.DATStructure.Name = "New Player";
 			Settings.DATStructure.Credits = 100;
-			Settings.DATStructure.Winnings = new decimal(0, 0, 0, false, 2);
+			Settings.DATStructure.Winnings = 0.00m;
 			Settings.DATStructure.LeftReelPosition = 0;
 			Settings.DATStructure.MiddleReelPosition = 0;
 			Settings.DATStructure.RightReelPosition = 0;
@@ -415,16 +415,16 @@ namespace FruitMachinePro
 			Settings.DATStructure.Name8 = "Margret";
 			Settings.DATStructure.Name9 = "Macbeth";
 			Settings.DATStructure.Name10 = "Donald I";
-			Settings.DATStructure.Amount1 = new decimal(1702, 0, 0, false, 2);
-			Settings.DATStructure.Amount2 = new decimal(1689, 0, 0, false, 2);
-			Settings.DATStructure.Amount3 = new decimal(1625, 0, 0, false, 2);
-			Settings.DATStructure.Amount4 = new decimal(1542, 0, 0, false, 2);
-			Settings.DATStructure.Amount5 = new decimal(1406, 0, 0, false, 2);
-			Settings.DATStructure.Amount6 = new decimal(1306, 0, 0, false, 2);
-			Settings.DATStructure.Amount7 = new decimal(1292, 0, 0, false, 2);
-			Settings.DATStructure.Amount8 = new decimal(1286, 0, 0, false, 2);
-			Settings.DATStructure.Amount9 = new decimal(1040, 0, 0, false, 2);
-			Settings.DATStructure.Amount10 = new decimal(858, 0, 0, false, 2);
+			Settings.DATStructure.Amount1 = 17.02m;
+			Settings.DATStructure.Amount2 = 16.89m;
+			Settings.DATStructure.Amount3 = 16.25m;
+			Settings.DATStructure.Amount4 = 15.42m;
+			Settings.DATStructure.Amount5 = 14.06m;
+			Settings.DATStructure.Amount6 = 13.06m;
+			Settings.DATStructure.Amount7 = 12.92m;
+			Settings.DATStructure.Amount8 = 12.86m;
+			Settings.DATStructure.Amount9 = 10.40m;
+			Settings.DATStructure.Amount10 = 8.58m;
 			// Saving straight away overwrites the previous progress and high scores on disk.
 			WriteBinary();
 			// Both temporary arrays are rebuilt after the reset, so they hold the default table

@@ -296,7 +296,7 @@ namespace FruitMachinePro
         {
             clsSoundController.PlayInsertCoin();
             Settings.DATStructure.Credits = 100;
-            Settings.DATStructure.Winnings = new decimal(0, 0, 0, false, 2);
+            Settings.DATStructure.Winnings = 0.00m;
             Settings.WriteBinary();
             ShowGame();
         }
