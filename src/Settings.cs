@@ -91,7 +91,7 @@ namespace FruitMachinePro
 		/// The file sits beside the executable. Windows accepts the forward slash as a path
 		/// separator.
 		/// </summary>
-		public static string fileName = (Application.StartupPath + "/Settings.dat");
+		public static string fileName = Application.StartupPath + "/Settings.dat";
 		/// <summary>
 		/// Ten name/amount pairs are interleaved. Name N is at index 2(N-1) and its amount at the
 		/// next index, so Name3 is at 4 and Amount3 is at 5.

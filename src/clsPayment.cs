@@ -16,16 +16,14 @@ namespace FruitMachinePro
 		/// </summary>
 		public decimal[] Payout(UInt16[,] Input)
 		{
-			decimal[] Output;
-			decimal[] Results = new decimal[2];
+			decimal[] Output = new decimal[2];
 
 			// Only a run that starts on the left reel pays. Each check needs a different symbol on
 			// reel 0, so at most one branch sets the result. A single cherry on reel 0 pays 0.20
 			// with code 1.
-			Output = Results;
 
 			// 777 - payout written as 999.
-			if (Input[0, 1] == 9 && Input[1, 1] == 9) { if (Input[2, 1] == 9) { Output[0] = Convert.ToDecimal (Settings.DATStructure.Jackpot); Output[1] = new decimal (999);} else {Output[0] = 6.00m; Output[1] = 99;}}
+			if (Input[0, 1] == 9 && Input[1, 1] == 9) { if (Input[2, 1] == 9) { Output[0] = Convert.ToDecimal (Settings.DATStructure.Jackpot); Output[1] = 999;} else {Output[0] = 6.00m; Output[1] = 99;}}
 
 			// Three bells.
 			if (Input[0, 1] == 0 && Input[1, 1] == 0) { if (Input[2, 1] == 0) { Output[0] = 6.00m; Output[1] = 9000;} else {Output[0] = 4.00m; Output[1] = 900;}}

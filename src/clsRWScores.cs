@@ -49,7 +49,7 @@ namespace FruitMachinePro
                 NewName[0] = Settings.DATStructure.Name;
                 // Written with the current culture so that Convert.ToDecimal in the same culture
                 // reads it back.
-                NewName[1] = (Settings.DATStructure.Winnings).ToString();      
+                NewName[1] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[3]))
@@ -72,7 +72,7 @@ namespace FruitMachinePro
                 NewName[4] = NewName[2];
                 NewName[5] = NewName[3];
                 NewName[2] = Settings.DATStructure.Name;
-                NewName[3] = (Settings.DATStructure.Winnings).ToString();
+                NewName[3] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[5]))
@@ -93,7 +93,7 @@ namespace FruitMachinePro
                 NewName[6] = NewName[4];
                 NewName[7] = NewName[5];
                 NewName[4] = Settings.DATStructure.Name;
-                NewName[5] = (Settings.DATStructure.Winnings).ToString();
+                NewName[5] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[7]))
@@ -112,7 +112,7 @@ namespace FruitMachinePro
                 NewName[8] = NewName[6];
                 NewName[9] = NewName[7];
                 NewName[6] = Settings.DATStructure.Name;
-                NewName[7] = (Settings.DATStructure.Winnings).ToString();
+                NewName[7] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[9]))
@@ -129,7 +129,7 @@ namespace FruitMachinePro
                 NewName[10] = NewName[8];
                 NewName[11] = NewName[9];
                 NewName[8] = Settings.DATStructure.Name;
-                NewName[9] = (Settings.DATStructure.Winnings).ToString();
+                NewName[9] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[11]))
@@ -144,7 +144,7 @@ namespace FruitMachinePro
                 NewName[12] = NewName[10];
                 NewName[13] = NewName[11];
                 NewName[10] = Settings.DATStructure.Name;
-                NewName[11] = (Settings.DATStructure.Winnings).ToString();
+                NewName[11] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[13]))
@@ -157,7 +157,7 @@ namespace FruitMachinePro
                 NewName[14] = NewName[12];
                 NewName[15] = NewName[13];
                 NewName[12] = Settings.DATStructure.Name;
-                NewName[13] = (Settings.DATStructure.Winnings).ToString();
+                NewName[13] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[15]))
@@ -168,7 +168,7 @@ namespace FruitMachinePro
                 NewName[16] = NewName[14];
                 NewName[17] = NewName[15];
                 NewName[14] = Settings.DATStructure.Name;
-                NewName[15] = (Settings.DATStructure.Winnings).ToString();
+                NewName[15] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[17]))
@@ -177,14 +177,14 @@ namespace FruitMachinePro
                 NewName[18] = NewName[16];
                 NewName[19] = NewName[17];
                 NewName[16] = Settings.DATStructure.Name;
-                NewName[17] = (Settings.DATStructure.Winnings).ToString();
+                NewName[17] = Settings.DATStructure.Winnings.ToString();
             }
 
             else if (Settings.DATStructure.Winnings > Convert.ToDecimal(Input[19]))
             {
                 // Insert new name at spot 10
                 NewName[18] = Settings.DATStructure.Name;
-                NewName[19] = (Settings.DATStructure.Winnings).ToString();
+                NewName[19] = Settings.DATStructure.Winnings.ToString();
             }
 
             // This is the same array object that was passed in, not a copy.
@@ -198,8 +198,7 @@ namespace FruitMachinePro
         public string[] ReadTop10()
         {
             Settings.AssignTemporyScores();
-            string[] Input = Settings._strTempScores;
-            return Input;
+            return Settings._strTempScores;
         }
 
         /// <summary>

@@ -13,8 +13,7 @@ namespace FruitMachinePro
         public UInt16[] ReadStats()
         {
             Settings.AssignTemporyStats();
-            UInt16[] Output = Settings._intTempStats;
-            return Output;
+            return Settings._intTempStats;
         }
 
         /// <summary>
