@@ -11,7 +11,7 @@ namespace FruitMachinePro
 
 
         protected Timer m_Timer;
-        protected System.String sScrollText;
+        protected string sScrollText;
 
         public ScrollingText()
         {
@@ -85,12 +85,12 @@ namespace FruitMachinePro
         protected override void OnPaint(PaintEventArgs pe)
         {
 
-            var m_MyBrush = new System.Drawing.Drawing2D.LinearGradientBrush(ClientRectangle, m_Color1, m_Color2, 10.0f);
+            var MyBrush = new System.Drawing.Drawing2D.LinearGradientBrush(ClientRectangle, m_Color1, m_Color2, 10.0f);
             // Integer pixel height, three quarters of the control: 40 px gives 30 px.
-            m_MyFont = new Font(Font.Name, Height * 3 / 4, Font.Style, System.Drawing.GraphicsUnit.Pixel); ;
-            pe.Graphics.DrawString(sScrollText, m_MyFont, m_MyBrush, 0, 0);
+            m_MyFont = new Font(Font.Name, Height * 3 / 4, Font.Style, System.Drawing.GraphicsUnit.Pixel);
+            pe.Graphics.DrawString(sScrollText, m_MyFont, MyBrush, 0, 0);
             base.OnPaint(pe);
-            m_MyBrush.Dispose();
+            MyBrush.Dispose();
             m_MyFont.Dispose();
         }
 
